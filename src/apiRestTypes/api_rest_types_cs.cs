@@ -261,6 +261,98 @@ public class IdListType
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
 [System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("GroupId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("GroupId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class GroupId : IdType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("ResellerCustomerId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("ResellerCustomerId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class ResellerCustomerId : IdType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("TemporaryDocumentsBundleId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("TemporaryDocumentsBundleId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class TemporaryDocumentsBundleId : IdType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("UserId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("UserId", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class UserId : IdType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("ExternalShareIdList", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("ExternalShareIdList", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class ExternalShareIdList : IdListType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("ResellerCustomerIdList", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("ResellerCustomerIdList", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class ResellerCustomerIdList : IdListType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("UserIdList", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("UserIdList", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class UserIdList : IdListType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("ExternalShare", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("ExternalShare", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class ExternalShare : ExternalBusinesscaseShareType
+{
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute("StringResultType", Namespace="http://bratatia.de/api-rest-types")]
+[System.Xml.Serialization.XmlRootAttribute("StringResult", Namespace="http://bratatia.de/api-rest-types")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class StringResultType
+{
+    [System.Xml.Serialization.XmlElementAttribute("Value", Namespace="http://bratatia.de/api-rest-types")]
+    public string Value { get; set; }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+[System.SerializableAttribute()]
 [System.Xml.Serialization.XmlTypeAttribute("UserListType", Namespace="http://bratatia.de/api-rest-types")]
 [System.Xml.Serialization.XmlRootAttribute("UserList", Namespace="http://bratatia.de/api-rest-types")]
 [System.ComponentModel.DescriptionAttribute("List of users")]

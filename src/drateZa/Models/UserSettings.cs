@@ -4,12 +4,13 @@ namespace drateZa.Models {
     /// </summary>
     class UserSettings : System.Configuration.ApplicationSettingsBase {
         /// <summary>
-        /// These key strings are the stored setting names; renaming one loses values already saved
-        /// under the old name.
+        /// These key strings are the stored setting names and must match the property names, under
+        /// which ApplicationSettingsBase registers each setting; renaming one loses values already
+        /// saved under the old name.
         /// </summary>
-        private static readonly string APPSETTINGS_USER = "user";
-        private static readonly string APPSETTINGS_PASSWORD = "password";
-        private static readonly string APPSETTINGS_URL = "url";
+        private static readonly string APPSETTINGS_USER = "User";
+        private static readonly string APPSETTINGS_PASSWORD = "Password";
+        private static readonly string APPSETTINGS_URL = "Url";
 
 
         [global::System.Configuration.UserScopedSetting()]

@@ -9,7 +9,7 @@ namespace drateZa.Services {
     /// </summary>
     public static class HttpExtensions {
         public static Task<HttpResponseMessage> PostAsXmlWithSerializerAsync<T>(
-            this HttpClient client, System.Uri requestUri, T value, CancellationToken cancellationToken)
+            this HttpClient client, System.Uri requestUri, T value, CancellationToken cancellationToken = default(CancellationToken))
         {
             // With UseXmlSerializer set, the formatter uses XmlSerializer, so the body follows
             // XmlSerializer rules rather than data contract rules.

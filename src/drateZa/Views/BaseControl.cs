@@ -1,4 +1,4 @@
-using drateZa.Core.ViewModels;
+using drateZa.ViewModels;
 using System.ComponentModel;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;

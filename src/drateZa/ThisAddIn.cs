@@ -1,0 +1,20 @@
+using Microsoft.Office.Interop.Word;
+
+namespace drateZa {
+    /// <summary>
+    /// The class that Word loads. Word hands in its Application, and the add-in starts when it is
+    /// created, making itself reachable through Globals.
+    /// </summary>
+    public class ThisAddIn {
+        internal Application Application { get; }
+
+        public ThisAddIn(Application application) {
+            Application = application;
+            Globals.ThisAddIn = this;
+        }
+    }
+
+    internal static class Globals {
+        internal static ThisAddIn ThisAddIn { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Security;
+using drateZa.Models;
+using drateZa.Services;
+using Xunit;
+
+namespace drateZa.Tests {
+    public class ConfigurationServiceTests {
+        private static SecureString Secure(string text) {
+            var secure = new SecureString();
+            foreach (char c in text) {
+                secure.AppendChar(c);
+            }
+            return secure;
+        }
+
+        [Fact]
+        public void SavedLoginLoadsBackWithThePasswordStoredEncrypted() {
+            ConfigurationService.SaveConfiguration(new LoginModel {
+                User = "alice", Password = Secure("s3cret"), Url = "http://127.0.0.1:8080"
+            });
+
+            LoginModel loaded = ConfigurationService.LoadConfiguration();
+
+            Assert.Equal("alice", loaded.User);
+            Assert.Equal("s3cret", SecurityUtils.ToInsecureString(loaded.Password));
+            Assert.Equal("http://127.0.0.1:8080", loaded.Url);
+            string stored = new UserSettings().Password;
+            Assert.False(string.IsNullOrEmpty(stored));
+            Assert.DoesNotContain("s3cret", stored);
+        }
+    }
+}
