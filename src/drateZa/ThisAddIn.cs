@@ -12,6 +12,13 @@ namespace drateZa {
             Application = application;
             Globals.ThisAddIn = this;
         }
+
+        /// <summary>
+        /// Word asks for the ribbon once, when it loads the add-in.
+        /// </summary>
+        public Microsoft.Office.Core.IRibbonExtensibility CreateRibbonExtensibilityObject() {
+            return new Ribbon();
+        }
     }
 
     internal static class Globals {
