@@ -1,22 +1,13 @@
-using System.Security;
 using drateZa.Models;
 using drateZa.Services;
 using Xunit;
 
 namespace drateZa.Tests {
     public class ConfigurationServiceTests {
-        private static SecureString Secure(string text) {
-            var secure = new SecureString();
-            foreach (char c in text) {
-                secure.AppendChar(c);
-            }
-            return secure;
-        }
-
         [Fact]
         public void SavedLoginLoadsBackWithThePasswordStoredEncrypted() {
             ConfigurationService.SaveConfiguration(new LoginModel {
-                User = "alice", Password = Secure("s3cret"), Url = "http://127.0.0.1:8080"
+                User = "alice", Password = ApiServiceTests.Secure("s3cret"), Url = "http://127.0.0.1:8080"
             });
 
             LoginModel loaded = ConfigurationService.LoadConfiguration();
