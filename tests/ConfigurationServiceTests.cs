@@ -1,3 +1,4 @@
+using System.Security;
 using drateZa.Models;
 using drateZa.Services;
 using Xunit;
@@ -18,6 +19,20 @@ namespace drateZa.Tests {
             string stored = new UserSettings().Password;
             Assert.False(string.IsNullOrEmpty(stored));
             Assert.DoesNotContain("s3cret", stored);
+        }
+
+        [Fact]
+        public void LogoutSavesAnEmptyLoginThatLoadsBackEmpty() {
+            // The model as LoginViewModel.DoLogout saves it.
+            ConfigurationService.SaveConfiguration(new LoginModel {
+                User = string.Empty, Password = new SecureString(), Url = string.Empty
+            });
+
+            LoginModel loaded = ConfigurationService.LoadConfiguration();
+
+            Assert.Equal(string.Empty, loaded.User);
+            Assert.Equal(0, loaded.Password.Length);
+            Assert.Equal(string.Empty, loaded.Url);
         }
     }
 }
