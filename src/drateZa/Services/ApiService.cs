@@ -208,7 +208,7 @@ namespace drateZa.Services
                 // When the HTML error body has no text, the status code and the URL are shown
                 // instead.
                 string bodyText = ExtractMessageFromBodyText(requestErgebnis);
-                if (string.IsNullOrEmpty(bodyText)) bodyText = $"{erg.StatusCode}: {BaseURI?.ToString()+PATH_VERSION}";
+                if (string.IsNullOrEmpty(bodyText)) bodyText = $"{erg.StatusCode}: {urlZuApiVersion}";
                 throw new ApiException(bodyText);
                   
             }
