@@ -19,12 +19,12 @@ namespace RestServer {
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, TemporaryDocumentsBundleType> bundles = new Dictionary<string, TemporaryDocumentsBundleType>();
         private readonly string address;
-        private readonly string credentials;
+        private readonly string authorization;
         private readonly string version;
 
         public Server(int port, string user, string password, string version = "2.99") {
             address = $"http://127.0.0.1:{port}";
-            credentials = $"{user}:{password}";
+            authorization = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes($"{user}:{password}"));
             this.version = version;
             listener.Prefixes.Add(address + "/");
         }
@@ -73,7 +73,7 @@ namespace RestServer {
 
         private void Handle(HttpListenerRequest request, HttpListenerResponse response) {
             string auth = request.Headers["Authorization"] ?? "";
-            if (auth != "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials))) {
+            if (auth != authorization) {
                 response.AddHeader("WWW-Authenticate", "Basic realm=\"bratatia\"");
                 Error(response, 401);
                 return;
