@@ -105,5 +105,30 @@ namespace drateZa.Tests {
             var notRunning = await Assert.ThrowsAsync<ApiService.ApiException>(() => LoggedIn("s3cret", FreePort()).GetServerApiVersion());
             Assert.False(string.IsNullOrEmpty(notRunning.Message));
         }
+
+        [Fact]
+        public async Task AStatusWithoutAReadableTextStillGivesItsReason() {
+            // A server in maintenance answers 503 with no page, so no status number is in the text.
+            int unavailablePort = FreePort();
+            using (var unavailable = new HttpListener()) {
+                unavailable.Prefixes.Add($"http://127.0.0.1:{unavailablePort}/");
+                unavailable.Start();
+                _ = Task.Run(() => {
+                    while (true) {
+                        HttpListenerContext context;
+                        try { context = unavailable.GetContext(); } catch (Exception) { return; }
+                        context.Response.StatusCode = 503;
+                        context.Response.Close();
+                    }
+                });
+                ApiService apiService = LoggedIn("s3cret", unavailablePort);
+
+                var upload = await Assert.ThrowsAsync<ApiService.ApiException>(() => apiService.UploadTemporaryDocumentBundle(Bundle(new byte[] { 1 })));
+                Assert.Contains("Service Unavailable", upload.Message);
+
+                var launchLink = await Assert.ThrowsAsync<ApiService.ApiException>(() => apiService.GetTemporaryDocumentsLaunchLink("any"));
+                Assert.Contains("Service Unavailable", launchLink.Message);
+            }
+        }
     }
 }

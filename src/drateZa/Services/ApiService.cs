@@ -268,7 +268,7 @@ namespace drateZa.Services
                 case String a when a.Contains("500"):
                     return Strings.ApiException500;
             }
-            return innerExceptionMessage;
+            return string.IsNullOrEmpty(innerExceptionMessage) ? exception.Message : innerExceptionMessage;
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace drateZa.Services
                 //extract the error message from the content html
                 string bodyText = ExtractMessageFromBodyText(requestErgebnis);
                 // This exception is caught just below and goes through ConvertExceptionMessage, so
-                // its own text reaches the user only when it holds a matching status number.
+                // its own text reaches the user when it holds no matching status number.
                 throw new Exception("error uploading document. reason: " + response.ReasonPhrase + " " + bodyText);
             }
             catch (Exception e)
@@ -312,10 +312,9 @@ namespace drateZa.Services
             {
                 StringBuilder queryParameter = new StringBuilder();
                 queryParameter.AppendFormat("?{0}={1}", PARAM_BUNDLE_ID, bundleId);
-                // Reads the field directly, so no check for an unset user happens here; the
-                // RestClient read in the next step still throws if it is unset; neither value is
-                // URL-escaped.
-                queryParameter.AppendFormat("&{0}={1}", PARAM_SSO_USER_LOGIN_ID, user);
+                // Reads the field directly, so an unset user throws here in the escaping, before the
+                // RestClient read; the bundle id is sent as the server gave it.
+                queryParameter.AppendFormat("&{0}={1}", PARAM_SSO_USER_LOGIN_ID, Uri.EscapeDataString(user));
 
                 HttpResponseMessage response = await RestClient.GetAsync(BaseURI?.ToString() + PATH_UI + PATH_LAUNCH_TEMPORARY_DOCUMENTS + queryParameter.ToString());
 
