@@ -113,6 +113,7 @@ namespace drateZa.ViewModels {
                 SwitchToLogout();
                 LoginEnabled = true;
             } catch (ApiService.InvalidVersionApiException exception) {
+                LoginEnabled = true;
                 DoLogout();
                 ErrorMessage = exception.Message;
             } catch (Exception e) {
