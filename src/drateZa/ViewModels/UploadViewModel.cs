@@ -67,6 +67,7 @@ namespace drateZa.ViewModels {
         }
 
         public async void ExportPdfAndUpload() {
+            string tempFile = null;
             try {
                 CurrentTask = Strings.TaskPdfExport;
                 var loginModel = ConfigurationService.LoadConfiguration();
@@ -77,7 +78,7 @@ namespace drateZa.ViewModels {
                     return;
                 }
 
-                string tempFile = GetTempFilePath();
+                tempFile = GetTempFilePath();
                 Document activeDocument = ExportPdf(tempFile);
 
                 // Null when the add-in host is absent; then nothing is uploaded.
@@ -97,8 +98,12 @@ namespace drateZa.ViewModels {
                         CurrentTask = Strings.TaskFinished;
                     }
                 }
-            } catch (ApiService.ApiException e) {
+            } catch (Exception e) {
                 ErrorMessage = e.Message;
+            } finally {
+                if (tempFile != null) {
+                    File.Delete(tempFile);
+                }
             }
         }
 
@@ -132,7 +137,7 @@ namespace drateZa.ViewModels {
 
         private string GetTempFilePath() {
             // Creates a zero-byte file with a unique name and returns its path; the export writes
-            // the PDF there.
+            // the PDF there, and the file is deleted when the run ends.
             return Path.GetTempFileName();
         }
 
