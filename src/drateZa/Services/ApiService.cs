@@ -168,7 +168,7 @@ namespace drateZa.Services
                     string userAgentVersionInfo = GetUserAgentVersionInfo();
                     // Culture "de-DE" gives "de-DE,en-US;q=0.9,en;q=0.8", so English is the
                     // fallback; an invariant culture has an empty name and yields a leading comma.
-                    string acceptLanguage = System.Threading.Thread.CurrentThread.CurrentCulture.Name + ",en-US;q=0.9,en;q=0.8";
+                    string acceptLanguage = Thread.CurrentThread.CurrentCulture.Name + ",en-US;q=0.9,en;q=0.8";
 
                     restClient.DefaultRequestHeaders.UserAgent.ParseAdd(userAgentVersionInfo);
                     restClient.DefaultRequestHeaders.AcceptLanguage.ParseAdd(acceptLanguage);
@@ -235,8 +235,7 @@ namespace drateZa.Services
             {
                 var doc = new HtmlDocument();
                 doc.LoadHtml(requestErgebnis);
-                var bodyText = doc.DocumentNode?.SelectSingleNode("//body")?.InnerText;
-                return bodyText;
+                return doc.DocumentNode?.SelectSingleNode("//body")?.InnerText;
             }
             catch( Exception ex)
             {
@@ -287,8 +286,7 @@ namespace drateZa.Services
                     // extract id from resulting XML
                     Stream stream = await response.Content.ReadAsStreamAsync();
                     XmlSerializer deserializer = new XmlSerializer(typeof(TemporaryDocumentsBundleId));
-                    var result = (TemporaryDocumentsBundleId)deserializer.Deserialize(stream);
-                    return result;
+                    return (TemporaryDocumentsBundleId)deserializer.Deserialize(stream);
                 }
 
                 //get the result string
@@ -323,8 +321,7 @@ namespace drateZa.Services
                     // extract address from resulting XML
                     Stream stream = await response.Content.ReadAsStreamAsync();
                     XmlSerializer deserializer = new XmlSerializer(typeof(StringResultType));
-                    var result = (StringResultType)deserializer.Deserialize(stream);
-                    return result;
+                    return (StringResultType)deserializer.Deserialize(stream);
                 }
 
                 //get the result string

@@ -8,12 +8,11 @@ namespace drateZa.Services {
         /// </summary>
         public static LoginModel LoadConfiguration() {
             UserSettings usersettings = new UserSettings();
-            var loginModel = new LoginModel {
+            return new LoginModel {
                 User = usersettings.User,
                 Password = SecurityUtils.DecryptString(usersettings.Password),
                 Url = usersettings.Url,
             };
-            return loginModel;
         }
         /// <summary>
         /// A new settings object is created and saved, which overwrites all three stored values.

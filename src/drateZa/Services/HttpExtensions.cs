@@ -14,8 +14,7 @@ namespace drateZa.Services {
             // With UseXmlSerializer set, the formatter uses XmlSerializer, so the body follows
             // XmlSerializer rules rather than data contract rules.
             var formatter = new XmlMediaTypeFormatter { UseXmlSerializer = true }; 
-            var task =  client.PostAsync(requestUri, value, formatter, cancellationToken);
-            return task;
+            return client.PostAsync(requestUri, value, formatter, cancellationToken);
         }
     }
 }
