@@ -90,11 +90,9 @@ namespace drateZa.ViewModels {
                     TemporaryDocumentsBundleId bundleId = await apiService.UploadTemporaryDocumentBundle(request);
                     if (bundleId != null) {
                         CurrentTask = Strings.TaskLaunchLink;
-                        // This local hides the field of the same name; only the LaunchLink setter
-                        // below updates the state the view reads.
-                        StringResultType launchLink =
+                        StringResultType launchLinkResult =
                             await apiService.GetTemporaryDocumentsLaunchLink(bundleId.Id);
-                        LaunchLink = launchLink.Value;
+                        LaunchLink = launchLinkResult.Value;
                         CurrentTask = Strings.TaskFinished;
                     }
                 }
